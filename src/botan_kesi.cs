@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class botan_kesi : MonoBehaviour {
+	
+	public GameObject gazou1;
+	public GameObject gazou2;
+	public AudioClip SE1;
+	
+	void OnMouseDown (){
+		gazou1.GetComponent<Renderer>().enabled =false;
+		gazou2.GetComponent<Renderer>().enabled =false;
+		GetComponent<AudioSource> ().PlayOneShot (SE1);	
+	}	
+}

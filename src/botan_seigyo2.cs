@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class botan_seigyo2 : MonoBehaviour {
+
+	public GameObject botan2;
+
+	void Update () {
+
+		if (Input.GetMouseButtonUp(0)){
+			botan2.GetComponent<Renderer>().enabled = true;
+		}
+		
+	}
+}

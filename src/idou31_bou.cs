@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class idou31_bou : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+
+	void OnMouseDown () {
+
+		// Flag 82 set shows go2, otherwise go1. now1 is turned off in both cases.
+		if (FlagManager.Instance.flags [82]) {
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;	
+
+		} else {
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+
+		}
+
+
+	}
+
+}

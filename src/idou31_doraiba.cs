@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class idou31_doraiba : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+
+	void OnMouseDown () {
+
+		// Flag 84 set shows go2, otherwise go1. now1 is turned off in both cases.
+		if (FlagManager.Instance.flags [84]) {
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;	
+
+		} else {
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+
+		}
+
+
+	}
+
+}

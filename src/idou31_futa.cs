@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class idou31_futa : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	public AudioClip SE;
+
+	void OnMouseDown () {
+
+		// Flag 85 picks go2 over go1. Both branches turn off now1 and play the same clip.
+		if (FlagManager.Instance.flags [85]) {
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+
+		} else {
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+
+
+	}
+
+}
