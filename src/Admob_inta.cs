@@ -9,6 +9,7 @@ public class Admob_inta : MonoBehaviour
 	public string ios_Banner;
 	public string ios_Interstitial;
 
+	private BannerView bannerView;
 	private InterstitialAd interstitial;
 	private AdRequest request;
 	bool is_close_interstitial;
@@ -17,6 +18,11 @@ public class Admob_inta : MonoBehaviour
 	{
 		RequestBanner();
 		RequestInterstitial();
+	}
+
+	void OnDestroy()
+	{
+		bannerView.Destroy();
 	}
 
 	void OnMouseDown()
@@ -32,7 +38,7 @@ public class Admob_inta : MonoBehaviour
 	public void RequestBanner()
 	{
 		string adUnitId = Android_Banner;
-		BannerView bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Top);
+		bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Top);
 		AdRequest request = new AdRequest.Builder ().Build ();
 		bannerView.LoadAd (request);
 	}
@@ -58,5 +64,6 @@ public class Admob_inta : MonoBehaviour
 	void HandleAdClosed(object sender, EventArgs e)
 	{
 		is_close_interstitial = true;
+		RequestInterstitial();
 	}
 }

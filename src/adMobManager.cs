@@ -41,7 +41,7 @@ public class adMobManager : MonoBehaviour {
 	{
 		bannerView.Show();
 	}	private BannerView bannerView;
-void OnApplicationQuit(){
+void OnDestroy(){
 		bannerView.Destroy();
 }
 }

@@ -40,7 +40,7 @@ public class admob_banalek : MonoBehaviour {
 	{
 		bannerView.Show();
 	}	private BannerView bannerView;
-void OnApplicationQuit(){
+void OnDestroy(){
 		bannerView.Destroy();
 }
 }

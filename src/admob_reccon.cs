@@ -40,7 +40,7 @@ public class admob_reccon : MonoBehaviour {
 	{
 		bannerView.Show();
 	}	private BannerView bannerView;
-void OnApplicationQuit(){
+void OnDestroy(){
 		bannerView.Destroy();
 }
 }

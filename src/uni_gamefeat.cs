@@ -18,6 +18,9 @@ public class uni_gamefeat : MonoBehaviour {
 			AndroidJavaClass myUnityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
 			AndroidJavaObject myActivity = myUnityPlayer.GetStatic<AndroidJavaObject> ("currentActivity");
 			gfdispatcher.Call ("show", myActivity);
+			myActivity.Dispose ();
+			myUnityPlayer.Dispose ();
+			gfdispatcher.Dispose ();
 		}
 	}
 }

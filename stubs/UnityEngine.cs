@@ -161,7 +161,7 @@ namespace UnityEngine {
 		/// <summary>
 		/// One frame of the given length: new scripts get Awake, then Start; every enabled script
 		/// gets Update; the Invoke calls whose time has come run; objects whose Destroy delay has
-		/// passed leave the scene.
+		/// passed get OnDestroy and leave the scene.
 		/// </summary>
 		public static void Frame(float seconds = 1f / 60) {
 			time += seconds;
@@ -182,6 +182,7 @@ namespace UnityEngine {
 				Send(call.script, call.method);
 			}
 			foreach (GameObject o in objects.Where(o => o.destroyAt <= time).ToList()) {
+				o.components.OfType<MonoBehaviour>().ToList().ForEach(s => Send(s, "OnDestroy"));
 				objects.Remove(o);
 				o.alive = false;
 			}
@@ -229,8 +230,10 @@ namespace UnityEngine {
 			Scripts().ForEach(s => Send(s, "OnApplicationPause", paused));
 		}
 
+		/// <summary>The app ends: OnApplicationQuit, then OnDestroy, to every script.</summary>
 		public static void Quit() {
 			Scripts().ForEach(s => Send(s, "OnApplicationQuit"));
+			Scripts().ForEach(s => Send(s, "OnDestroy"));
 		}
 
 		static List<MonoBehaviour> Scripts() {

@@ -99,6 +99,7 @@ public class AppTests : Scene {
 	[Fact]
 	public void Interstitials_show_on_a_click() {
 		Admob_inta delayed = Make<Admob_inta>();
+		delayed.Android_Banner = "top";
 		delayed.Android_Interstitial = "inta";
 		admob_save saved = Make<admob_save>();
 		saved.Android_Interstitial = "save";
@@ -109,11 +110,14 @@ public class AppTests : Scene {
 		Host.Frame(0.25f);
 		Assert.Equal("", Written());
 		Host.Frame(0.1f);
-		Assert.Equal("[admob] interstitial inta: shown and closed\n", Written());
+		Assert.Equal("[admob] interstitial inta: shown and closed\n[admob] interstitial inta: destroyed\n[admob] interstitial inta: loaded\n", Written());
 		Host.Click(saved.gameObject);
 		Assert.Equal("[admob] interstitial save: shown and closed\n[admob] interstitial save: destroyed\n[admob] interstitial save: loaded\n", Written());
 		Host.Click(nend.gameObject);
 		Assert.Equal("[nend] interstitial show\n", Written());
+		UnityEngine.Object.Destroy(delayed.gameObject, 0);
+		Host.Frame();
+		Assert.Equal("[admob] banner top (Banner, Top): destroyed\n", Written());
 	}
 
 	[Fact]
